@@ -1,0 +1,9 @@
+namespace Shared.Ui.Enums;
+
+public enum MessageDialogButton
+{
+    OK,
+    OKCancel,
+    YesNo,
+    YesNoCancel
+}

@@ -1,0 +1,11 @@
+namespace Shared.Ui.Enums;
+
+public enum MessageDialogIcon
+{
+    None,
+    Information,
+    Question,
+    Warning,
+    Error,
+    Success
+}

@@ -1,0 +1,10 @@
+namespace Shared.Ui.Enums;
+
+public enum MessageDialogResult
+{
+    None,
+    OK,
+    Cancel,
+    Yes,
+    No
+}
